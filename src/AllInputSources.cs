@@ -1,4 +1,3 @@
-using VellaNo.Resources;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
