@@ -47,11 +47,7 @@ namespace VellaNo.Global
         /// </summary>
         private static System.DateTime _ExtremeOpeningDate = Convert.ToDateTime("01/April/2005");
         private static System.DateTime _OpeningDate = Convert.ToDateTime("01/April/2007");
-        /// <summary>
-        /// This default closing date comes before the end of March. Code that relies on it without
-        /// setting ClosingDate will see that range.
-        /// </summary>
-        private static System.DateTime _ClosingDate = Convert.ToDateTime("01/March/2008"); 
+        private static System.DateTime _ClosingDate = Convert.ToDateTime("31/March/2008"); 
         /// <summary>
         /// Only a placeholder company name until login sets the real one.
         /// </summary>
@@ -802,9 +798,8 @@ namespace VellaNo.Global
         {
             // Unlike the other company folders, this reads CompanyDatabaseName on every call, so
             // it follows a company switch without resetting the root. Example: root "C:\Data" and
-            // database "ACC01" give "C:\Data\CompanyLogo\\ACC01\", because the stored folder
-            // already ends in a backslash.
-            get { return _companyLogoPath + @"\" + SessionInformation.CompanyDatabaseName + @"\"; }
+            // database "ACC01" give "C:\Data\CompanyLogo\ACC01\".
+            get { return _companyLogoPath + SessionInformation.CompanyDatabaseName + @"\"; }
         }
 
         public static string BookMasterStatementMappingPath

@@ -58,8 +58,8 @@ namespace VellaNo.Global
     }
 
     /// <summary>
-    /// These combine with a bitwise OR. AllAccess omits Delete, so a handle opened with it cannot
-    /// delete the service.
+    /// These combine with a bitwise OR. AllAccess includes Delete through StandardRightsRequired,
+    /// as Windows' SERVICE_ALL_ACCESS does.
     /// </summary>
     [Flags]
     public enum ServiceAccessRights
