@@ -69,7 +69,7 @@ namespace VellaNo.Global
                     switch (userSessionTimeIn)
                     {
                         case GlobalRepository.UserSessionTimeIn.Minutes:
-                            inteval = Convert.ToInt32(inteval / 1000) * 60;
+                            inteval = Convert.ToInt32(inteval / 60000);
                             break;
 
                         case GlobalRepository.UserSessionTimeIn.Seconds:
