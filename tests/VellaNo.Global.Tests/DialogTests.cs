@@ -82,8 +82,7 @@ namespace VellaNo.Global.Tests
         [Fact]
         public void TheChosenFileOrFolderComesBack()
         {
-            string file = Path.Combine(Path.GetTempPath(), "VellaNo.Global.Tests", Guid.NewGuid().ToString("N") + ".txt");
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            string file = Path.Combine(GlobalRepositoryTests.NewFolder(), "chosen.txt");
             File.WriteAllText(file, "chosen");
             Assert.Equal(file, Dialogs.Answer(() => GlobalRepository.GetFilePath("Text files|*.txt", false),
                 picker =>

@@ -13,7 +13,7 @@ namespace VellaNo.Global.Tests
 {
     public class GlobalRepositoryTests
     {
-        private static string NewFolder()
+        internal static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "VellaNo.Global.Tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
