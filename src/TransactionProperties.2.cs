@@ -1425,21 +1425,21 @@ namespace VellaNo.Global
                             }
                         }
                     }
-                    // Item scope excludes records that list the current item as
-                    // RestrictedObjectId, matched against ItemMaster and the lookup's form.
+                    // Item scope runs in both directions like the division block, with ItemMaster
+                    // as the scope form.
                     if (_itemMasterId != 0)
                     {
                         if (queryString.Length > 0)
                             queryString.Append(" And ");
 
                         queryString.Append(" " + uniqueMasterId + " Not In ");
-                        queryString.Append("(Select MasterId From RestrictionMaster Where RestrictedObjectId = ");
+                        queryString.Append("(Select RestrictedObjectId From RestrictionMaster Where MasterId = ");
                         queryString.Append(_itemMasterId);
-                        queryString.Append(" And FormId = ");
+                        queryString.Append(" And RestrictFormId = ");
                         queryString.Append(Convert.ToInt32(GlobalRepository.FormId.ItemMaster));
                         if (isPartyRestriction == true)
                         {
-                            queryString.Append(" And RestrictFormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster)
+                            queryString.Append(" And FormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster)
                                 + ", " + Convert.ToInt16(GlobalRepository.FormId.SupplierAccountMaster)
                                 + ", " + Convert.ToInt16(GlobalRepository.FormId.CustomerAccountMaster)
                                 + ", " + Convert.ToInt16(GlobalRepository.FormId.ProspectAccountMaster)
@@ -1449,7 +1449,7 @@ namespace VellaNo.Global
                         }
                         else
                         {
-                            queryString.Append(" And RestrictFormId = " + formId.ToString() + ") ");
+                            queryString.Append(" And FormId = " + formId.ToString() + ") ");
                         }
                         queryString.Append(" And " + uniqueMasterId + " Not In ");
                         queryString.Append("(Select MasterId From RestrictionMaster Where RestrictedObjectId = ");
@@ -1478,13 +1478,13 @@ namespace VellaNo.Global
                             queryString.Append(" And ");
 
                         queryString.Append(" " + uniqueMasterId + " Not In ");
-                        queryString.Append("(Select MasterId From RestrictionMaster Where RestrictedObjectId = ");
+                        queryString.Append("(Select RestrictedObjectId From RestrictionMaster Where MasterId = ");
                         queryString.Append(_bookMasterId);
-                        queryString.Append(" And FormId = ");
+                        queryString.Append(" And RestrictFormId = ");
                         queryString.Append(Convert.ToInt32(GlobalRepository.FormId.BookMaster));
                         if (isPartyRestriction == true)
                         {
-                            queryString.Append(" And RestrictFormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster)
+                            queryString.Append(" And FormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster)
                                 + ", " + Convert.ToInt16(GlobalRepository.FormId.SupplierAccountMaster)
                                 + ", " + Convert.ToInt16(GlobalRepository.FormId.CustomerAccountMaster)
                                 + ", " + Convert.ToInt16(GlobalRepository.FormId.ProspectAccountMaster)
@@ -1494,7 +1494,7 @@ namespace VellaNo.Global
                         }
                         else
                         {
-                            queryString.Append(" And RestrictFormId = " + formId.ToString() + ") ");
+                            queryString.Append(" And FormId = " + formId.ToString() + ") ");
                         }
                         queryString.Append(" And " + uniqueMasterId + " Not In ");
                         queryString.Append("(Select MasterId From RestrictionMaster Where RestrictedObjectId = ");

@@ -486,20 +486,18 @@ namespace VellaNo.Global
                             {
                                 strData.Append(" And ");
                             }
-                            // Both item clauses read the direction where the item is the
-                            // RestrictedObjectId and the hidden value is MasterId.
                             strData.Append(" " + uniqueMasterId + " Not In ");
-                            strData.Append("(Select MasterId From RestrictionMaster Where RestrictedObjectId = ");
+                            strData.Append("(Select RestrictedObjectId From RestrictionMaster Where MasterId = ");
                             strData.Append(_itemMasterId);
-                            strData.Append(" And FormId = ");
+                            strData.Append(" And RestrictFormId = ");
                             strData.Append(Convert.ToInt32(GlobalRepository.FormId.ItemMaster));
                             if (isPartyRestriction)
                             {
-                                strData.Append(" And RestrictFormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.SupplierAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CustomerAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.ProspectAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CompetitorAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.EmployeeAccountMaster) + ")) ");
+                                strData.Append(" And FormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.SupplierAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CustomerAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.ProspectAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CompetitorAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.EmployeeAccountMaster) + ")) ");
                             }
                             else
                             {
-                                strData.Append(" And RestrictFormId = ");
+                                strData.Append(" And FormId = ");
                                 strData.Append(formId + ") ");
                             }
                             strData.Append(" And " + uniqueMasterId + " Not In ");
@@ -522,20 +520,18 @@ namespace VellaNo.Global
                             {
                                 strData.Append(" And ");
                             }
-                            // Both book clauses read the direction where the book is the
-                            // RestrictedObjectId. Only the form filters differ between them.
                             strData.Append(" " + uniqueMasterId + " Not In ");
-                            strData.Append("(Select MasterId From RestrictionMaster Where RestrictedObjectId = ");
+                            strData.Append("(Select RestrictedObjectId From RestrictionMaster Where MasterId = ");
                             strData.Append(_bookMasterId);
-                            strData.Append(" And FormId = ");
+                            strData.Append(" And RestrictFormId = ");
                             strData.Append(Convert.ToInt32(GlobalRepository.FormId.BookMaster));
                             if (isPartyRestriction)
                             {
-                                strData.Append(" And RestrictFormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.SupplierAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CustomerAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.ProspectAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CompetitorAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.EmployeeAccountMaster) + ")) ");
+                                strData.Append(" And FormId In (" + Convert.ToInt16(GlobalRepository.FormId.GeneralAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.SupplierAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CustomerAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.ProspectAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.CompetitorAccountMaster) + ", " + Convert.ToInt16(GlobalRepository.FormId.EmployeeAccountMaster) + ")) ");
                             }
                             else
                             {
-                                strData.Append(" And RestrictFormId = ");
+                                strData.Append(" And FormId = ");
                                 strData.Append(formId + ") ");
                             }
                             strData.Append(" And " + uniqueMasterId + " Not In ");

@@ -79,6 +79,21 @@ namespace VellaNo.Global.Tests
         }
 
         [Fact]
+        public void AnItemAndABookRestrictInBothDirections()
+        {
+            Session(0);
+            var properties = new TransactionProperties { CompanyMasterId = 1, ItemMasterId = 5, BookMasterId = 6 };
+            foreach (string restriction in new[] { properties.GenerateRestrictString("X", AnyForm, false, false), properties.GenerateRestrictStringForItem("X", AnyForm, false, false) })
+            {
+                Assert.Contains("X Not In (Select RestrictedObjectId From RestrictionMaster Where MasterId = 5 And RestrictFormId = 12 And FormId = 3) ", restriction);
+                Assert.Contains("X Not In (Select MasterId From RestrictionMaster Where RestrictedObjectId = 5 And FormId In(12) And RestrictFormId = 3) ", restriction);
+                Assert.Contains("X Not In (Select RestrictedObjectId From RestrictionMaster Where MasterId = 6 And RestrictFormId = 7 And FormId = 3) ", restriction);
+                Assert.Contains("X Not In (Select MasterId From RestrictionMaster Where RestrictedObjectId = 6 And FormId In(7) And RestrictFormId = 3) ", restriction);
+            }
+            Assert.Contains("MasterId = 5 And RestrictFormId = 12 And FormId In (1, 2, 3, 4, 5, 6)) ", properties.GenerateRestrictStringForItem("X", AnyForm, true, false));
+        }
+
+        [Fact]
         public void TheUserClausesFollowTheAllowAndUnselectedSettings()
         {
             var properties = new TransactionProperties();
