@@ -5367,7 +5367,7 @@ namespace VellaNo.Global
                             }
                             break;
                         case "STRING":
-                            if (string.IsNullOrEmpty(value.ToString()))
+                            if (string.IsNullOrEmpty(Convert.ToString(value)))
                             {
                                 string message = Resources.GetString("PartyValidation");
                                 MessageBox.Show(message.Replace("<P1>", row["FieldName"].ToString()).Replace("<P2>", accountMaster.AccountName), Application.ProductName,

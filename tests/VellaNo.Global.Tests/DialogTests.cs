@@ -77,6 +77,8 @@ namespace VellaNo.Global.Tests
             Assert.Equal(0, messages);
             Assert.False(Dialogs.Answer(() => GlobalRepository.CheckTaxMasterFieldValues(new AccountMaster(), rows), answer));
             Assert.Equal(1, messages);
+            Assert.False(Dialogs.Answer(() => GlobalRepository.CheckTaxMasterFieldValues(new AccountMaster { AccountName = null }, rows), answer));
+            Assert.Equal(2, messages);
         }
 
         [Fact]
