@@ -5500,7 +5500,7 @@ namespace VellaNo.Global
                 serialPort.DiscardNull = weightBridgeSetup.NullDiscard;
                 serialPort.DtrEnable = weightBridgeSetup.DTR;
                 serialPort.RtsEnable = weightBridgeSetup.RTS;
-                serialPort.ReadTimeout = -1;
+                serialPort.ReadTimeout = 5000; // a weighbridge that sends nothing ends in the TimeoutException handler
                 removeCharacter = weightBridgeSetup.RemoveChars.ToString();// passing Omit Character
                 if (!string.IsNullOrEmpty(weightBridgeSetup.ParityReplace))
                 {
@@ -6252,10 +6252,8 @@ namespace VellaNo.Global
         {
             try
             {
-                using (var stream = new MemoryStream(byteArrayIn))
-                {
-                    return Image.FromStream(stream);
-                }
+                // The image reads from its stream for as long as it lives, so the stream stays open.
+                return Image.FromStream(new MemoryStream(byteArrayIn));
             }
             catch (Exception)
             {
