@@ -11,6 +11,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using Resources = VellaNo.Presentation.Windows.Resources.ResourceAccessor;
@@ -4792,7 +4793,7 @@ namespace VellaNo.Global
                     {
                         arrayOfKeys = strKeysPair.Split(new string[] { separatorOfSubString }, separationOption);
 
-                        if (arrayOfKeys.Length > 0)
+                        if (arrayOfKeys.Length > 1)
                         {
                             sortedListToReturn.Add(arrayOfKeys[0], arrayOfKeys[1]);
                         }
@@ -4859,7 +4860,7 @@ namespace VellaNo.Global
                 {
                     foreach (DictionaryEntry de in replaceValueHashTable)
                     {
-                        sourceString = sourceString.ToUpper().Replace(de.Key.ToString().ToUpper(), de.Value.ToString());
+                        sourceString = Regex.Replace(sourceString, Regex.Escape(de.Key.ToString()), match => de.Value.ToString(), RegexOptions.IgnoreCase);
                     }
                 }
                 return sourceString;
@@ -5260,10 +5261,10 @@ namespace VellaNo.Global
                             case "DATETIME":
                             case "DATE":
                                 DateTime date = Convert.ToDateTime(property.GetValue(transactionProperties));
-                                criteria = criteria.Replace(replaceString, "'" + date.ToString("MM-dd-yyyy") + "'");
+                                criteria = Regex.Replace(criteria, Regex.Escape(replaceString), match => "'" + date.ToString("MM-dd-yyyy") + "'", RegexOptions.IgnoreCase);
                                 break;
                             case "STRING":
-                                criteria = criteria.Replace(replaceString, "'" + Convert.ToString(property.GetValue(transactionProperties)).Replace("'", "''") + "'");
+                                criteria = Regex.Replace(criteria, Regex.Escape(replaceString), match => "'" + Convert.ToString(property.GetValue(transactionProperties)).Replace("'", "''") + "'", RegexOptions.IgnoreCase);
                                 break;
                             case "BYTE":
                             case "DOUBLE":
@@ -5274,7 +5275,7 @@ namespace VellaNo.Global
                             case "INT16":
                             case "INT64":
                             case "SHORT":
-                                criteria = criteria.ToUpper().Replace(replaceString, property.GetValue(transactionProperties).ToString());
+                                criteria = Regex.Replace(criteria, Regex.Escape(replaceString), match => property.GetValue(transactionProperties).ToString(), RegexOptions.IgnoreCase);
                                 break;
                             default:
                                 throw new NotImplementedException(property.PropertyType.Name + " is not implemented in the GlobalReporsitory.ReplaceCriteria method.");
@@ -6197,7 +6198,7 @@ namespace VellaNo.Global
                         {
                             string[] s3 = s2.Trim().Split(new char[] { '=' });
                             string Temp = s3[0].Trim().Substring(s3[0].IndexOf('.') + 1);
-                            if (!fieldString.Contains(Temp))
+                            if (!fieldString.Split(',').Contains(Temp))
                             {
                                 if (string.IsNullOrEmpty(fieldString))
                                 {

@@ -203,10 +203,8 @@ namespace VellaNo.Global
 
                 }
                 ParamValues = _paramValues;
-                // Add, unlike the indexer above, throws if "IsApplyToAll" already exists. That can
-                // happen if OK runs twice on the same table, or if a parameter is named exactly
-                // IsApplyToAll.
-                ParamValues.Add("IsApplyToAll", chkApplyToAll.Checked);
+                // Indexed like the values above, so a table that already holds "IsApplyToAll" takes the new value.
+                ParamValues["IsApplyToAll"] = chkApplyToAll.Checked;
             }
             catch (Exception)
             {

@@ -61,11 +61,11 @@ namespace VellaNo.Global.Tests
             SortedList list = GlobalRepository.GetSortedListFromDelimitedString("b=2;;a=1", ";", "=", StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(new object[] { "a", "b" }, list.Keys.Cast<object>().ToArray());
             Assert.Equal("a=1;b=2", GlobalRepository.GetDelimitedStringFromSortedTable(list, ";", "=", StringSplitOptions.None));
-            Assert.Throws<IndexOutOfRangeException>(() =>
-                GlobalRepository.GetSortedListFromDelimitedString("a=1;b", ";", "=", StringSplitOptions.None));
+            Assert.Equal(new object[] { "a" },
+                GlobalRepository.GetSortedListFromDelimitedString("a=1;b", ";", "=", StringSplitOptions.None).Keys.Cast<object>().ToArray());
 
             var values = new Hashtable { { "<party>", "Ravi" } };
-            Assert.Equal("DEAR Ravi", GlobalRepository.ReplaceValueInString(values, "Dear <PARTY>"));
+            Assert.Equal("Dear Ravi", GlobalRepository.ReplaceValueInString(values, "Dear <PARTY>"));
             Assert.Equal(string.Empty, GlobalRepository.ReplaceValueInString(values, string.Empty));
 
             Assert.Equal("CompanyMasterId,YearId,BookMasterId",
@@ -214,7 +214,7 @@ namespace VellaNo.Global.Tests
 #pragma warning disable CS0618
             Assert.Equal("Where D = '03-09-2024' And R = 'O''Neil'",
                 GlobalRepository.ReplaceCriteria("Where D = <DOCUMENTDATE> And R = <REFERENCENO>", properties));
-            Assert.Equal("WHERE C = 4", GlobalRepository.ReplaceCriteria("Where C = <COMPANYMASTERID>", properties));
+            Assert.Equal("Where C = 4", GlobalRepository.ReplaceCriteria("Where C = <COMPANYMASTERID>", properties));
             Assert.Throws<NotImplementedException>(() => GlobalRepository.ReplaceCriteria("<RATESELECTION>", properties));
 #pragma warning restore CS0618
         }
