@@ -98,7 +98,7 @@ namespace VellaNo.Global
             btnOk.UseVisualStyleBackColor = true;
             btnOk.Click += new System.EventHandler(btnOk_Click);
             // 
-            // ExeParameter
+            // winfExeParameter
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -25,10 +25,8 @@ namespace VellaNo.Global
             try
             {
                 InitializeComponent();
-                string headerDetail;
-
                 // Any tableType other than H or D shows as "Batch".
-                headerDetail = tableType == GlobalRepository.ExeConfigTableType.H.ToString() ? "Header" : tableType == GlobalRepository.ExeConfigTableType.D.ToString() ? "Detail" : "Batch";
+                string headerDetail = tableType == GlobalRepository.ExeConfigTableType.H.ToString() ? "Header" : tableType == GlobalRepository.ExeConfigTableType.D.ToString() ? "Detail" : "Batch";
 
                 this.Text = headerDetail + " Exe Paramaters";
 
@@ -41,47 +39,46 @@ namespace VellaNo.Global
                     _parameters = parameaters;
                     tabChild.AutoSize = true;
                     int row = 0;
-                    int coloumn = 0;
-                    string[] parms;
-                    parms = parameaters.Split(','); ;
+                    int column = 0;
+                    string[] parms = parameaters.Split(',');
 
 
                     foreach (string param in parms)
                     {
                         Label lbl = new Label();
-                        lbl.Anchor = (AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right);
+                        lbl.Anchor = AnchorStyles.Left | AnchorStyles.Right;
                         lbl.AutoSize = true;
                         lbl.Name = "lbl" + param;
                         lbl.Text = param;
                         lbl.Dock = System.Windows.Forms.DockStyle.Fill;
-                        tabChild.Controls.Add(lbl, coloumn, row);
-                        coloumn = coloumn + 1;
+                        tabChild.Controls.Add(lbl, column, row);
+                        column = column + 1;
 
                         TextBox txtBox = new TextBox();
                         txtBox.Name = "txt" + param;
-                        txtBox.Anchor = (AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right);
+                        txtBox.Anchor = AnchorStyles.Left | AnchorStyles.Right;
                         txtBox.Dock = System.Windows.Forms.DockStyle.Fill;
 
                         txtBox.Size = new System.Drawing.Size(300, 20);
-                        tabChild.Controls.Add(txtBox, coloumn, row);
-                        coloumn = coloumn + 1;
+                        tabChild.Controls.Add(txtBox, column, row);
+                        column = column + 1;
 
                         // maxColumn is 2, so each parameter fills a whole row: label in column 0,
                         // box in column 1. The column always wraps back to 0 after each one.
-                        if (coloumn >= maxColumn)
+                        if (column >= maxColumn)
                         {
                             row = row + 1;
-                            coloumn = 0;
+                            column = 0;
                         }
 
                     }
 
 
-                    // Because of that, coloumn is always 0 here, so one blank label is always
+                    // Because of that, column is always 0 here, so one blank label is always
                     // added after the last parameter.
-                    if (coloumn == 0)
+                    if (column == 0)
                     {
-                        AddExtraLabel(coloumn, row, 1);
+                        AddExtraLabel(column, row, 1);
                     }
 
                 }
@@ -120,25 +117,25 @@ namespace VellaNo.Global
         /// Adds totalCount empty labels as filler, starting at the given cell and wrapping after
         /// two columns. Labels are named "1", "2", and so on.
         /// </summary>
-        private void AddExtraLabel(int coloumn, int row, int totalCount)
+        private void AddExtraLabel(int column, int row, int totalCount)
         {
             try
             {
                 for (int i = 1; i <= totalCount; i++)
                 {
                     Label lbl = new Label();
-                    lbl.Anchor = (AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right);
+                    lbl.Anchor = AnchorStyles.Left | AnchorStyles.Right;
                     lbl.AutoSize = true;
                     lbl.Name = i.ToString();
                     lbl.Dock = System.Windows.Forms.DockStyle.Fill;
-                    tabChild.Controls.Add(lbl, coloumn, row);
-                    coloumn = coloumn + 1;
+                    tabChild.Controls.Add(lbl, column, row);
+                    column = column + 1;
 
 
-                    if (coloumn >= 2)
+                    if (column >= maxColumn)
                     {
                         row = row + 1;
-                        coloumn = 0;
+                        column = 0;
                     }
 
                 }
@@ -157,8 +154,7 @@ namespace VellaNo.Global
         {
             try
             {
-                string[] parms;
-                parms = _parameters.Split(','); ;
+                string[] parms = _parameters.Split(',');
 
                 foreach (string param in parms)
                 {
@@ -166,8 +162,7 @@ namespace VellaNo.Global
                     {
                         if (string.IsNullOrEmpty(this.Controls.Find("txt" + param, true)[0].Text))
                         {
-                            String message = param.Trim('"');
-                            MessageBox.Show("Please enter value for " + message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Please enter value for " + param.Trim('"'), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return false;
                         }
                     }
@@ -190,8 +185,7 @@ namespace VellaNo.Global
 
             try
             {
-                string[] parms;
-                parms = _parameters.Split(','); ;
+                string[] parms = _parameters.Split(',');
 
                 foreach (string param in parms)
                 {
