@@ -58,29 +58,28 @@ namespace VellaNo.Global
         {
             try
             {
-                int inteval = 0;
                 // Environment.TickCount and dwTime both count milliseconds since boot, so
                 // lastDownTime must be on that same clock. For example, 90500 - 30000 = 60500 ms,
                 // which reports 60 in seconds. If GetLastInputTime fails it returns 0, so the
                 // interval becomes the whole uptime.
-                inteval = Environment.TickCount - (int)((lastDownTime == 0) ? GetLastInputTime() : lastDownTime);
-                if (inteval != 0)
+                int interval = Environment.TickCount - (int)((lastDownTime == 0) ? GetLastInputTime() : lastDownTime);
+                if (interval != 0)
                 {
                     switch (userSessionTimeIn)
                     {
                         case GlobalRepository.UserSessionTimeIn.Minutes:
-                            inteval = Convert.ToInt32(inteval / 60000);
+                            interval = interval / 60000;
                             break;
 
                         case GlobalRepository.UserSessionTimeIn.Seconds:
-                            inteval = Convert.ToInt32(inteval / 1000);
+                            interval = interval / 1000;
                             break;
                         // An unrecognised unit reports no idle time.
                         default:
-                            inteval = 0;
+                            interval = 0;
                             break;
                     }
-                    return inteval;
+                    return interval;
                 }
 
             }
@@ -105,17 +104,17 @@ namespace VellaNo.Global
         {
             try
             {
-                LASTINPUTINFO lastInPut = new LASTINPUTINFO();
+                LASTINPUTINFO lastInput = new LASTINPUTINFO();
                 // GetLastInputInfo requires cbsize to hold the structure size before the call, or
                 // the call fails.
-                lastInPut.cbsize = (uint)Marshal.SizeOf(lastInPut);
-                lastInPut.dwTime = 0;
+                lastInput.cbsize = (uint)Marshal.SizeOf(lastInput);
+                lastInput.dwTime = 0;
 
-                if (GetLastInputInfo(ref lastInPut))
+                if (GetLastInputInfo(ref lastInput))
                 {
                     // Keeps the last value read so LastInputTime reflects the latest query.
-                    _lastInputTime = lastInPut.dwTime;
-                    return lastInPut.dwTime;
+                    _lastInputTime = lastInput.dwTime;
+                    return lastInput.dwTime;
                 }
             }
             catch
