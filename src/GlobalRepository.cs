@@ -4741,7 +4741,6 @@ namespace VellaNo.Global
                 XmlNodeList xmlnode = xmldoc.DocumentElement.ChildNodes;
                 foreach (XmlNode node in xmlnode)
                 {
-                    string temp = string.Empty;
                     if (node.Name == "password")
                     {
                         htServerSettings.Add(node.Name, ProcessPassword(node.InnerText, CryptograhicMode.Decrypt));
@@ -4971,8 +4970,7 @@ namespace VellaNo.Global
         {
             try
             {
-                TimeSpan t = new TimeSpan();
-                t = from.Subtract(to);
+                TimeSpan t = from.Subtract(to);
                 return t.Days;
             }
             catch (Exception)
@@ -5411,7 +5409,6 @@ namespace VellaNo.Global
             try
             {
                 decimal taxAmount = 0, landedAmountInItemLevel;
-                var count = sourceTable.Columns.Count - 1;
                 for (int index = 1; index <= 12; index++)
                 {
                     if (sourceTable.Columns.Contains("TaxAmount" + index.ToString()) &&
@@ -5492,11 +5489,11 @@ namespace VellaNo.Global
                 serialPort = new SerialPort();
                 serialPort.Handshake = Handshake.None;
                 serialPort.ParityReplace = 63;
-                serialPort.WriteTimeout = -1;
+                serialPort.WriteTimeout = SerialPort.InfiniteTimeout;
                 serialPort.PortName = weightBridgeSetup.ComportName;
                 serialPort.BaudRate = weightBridgeSetup.Speed;
                 serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), weightBridgeSetup.Parity.ToString());
-                serialPort.DataBits = (int)weightBridgeSetup.DataBits;
+                serialPort.DataBits = weightBridgeSetup.DataBits;
                 serialPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), weightBridgeSetup.StopBits.ToString());
                 serialPort.DiscardNull = weightBridgeSetup.NullDiscard;
                 serialPort.DtrEnable = weightBridgeSetup.DTR;
@@ -5714,7 +5711,6 @@ namespace VellaNo.Global
                 if (characterString.Length > 0 && characterString.ToString() != string.Empty)
                 {
                     char[] chOmitCharacter = characterString.ToCharArray();
-                    int j = 7;
                     foreach (char alpha in chOmitCharacter)
                     {
                         if (alpha.ToString() != ",")
@@ -5724,7 +5720,6 @@ namespace VellaNo.Global
                                 int index = stringValue.IndexOf(alpha.ToString());
                                 stringValue = stringValue.Remove(index, 1);
                             }
-                            j++;
                         }
                     }
                 }
@@ -5884,8 +5879,8 @@ namespace VellaNo.Global
                         if (!string.IsNullOrEmpty(SerialPortData))
                         {
                             int i = SerialPortData.LastIndexOf("\r") + 1;
-                            string s1 = SerialPortData.Substring(i, (SerialPortData.Length - i));
-                            lReadData.Add(Convert.ToDecimal(s1));
+                            string weightText = SerialPortData.Substring(i, (SerialPortData.Length - i));
+                            lReadData.Add(Convert.ToDecimal(weightText));
                             if (VerifiedInput != 0)
                             {
                                 List<decimal> Templist = new List<decimal>();
@@ -5894,12 +5889,11 @@ namespace VellaNo.Global
                                 {
                                     for (int Index = 0, ic = LCount; Index < VerifiedInput; Index++)
                                     {
-                                        decimal result = lReadData[ic - 1];
                                         Templist.Add(lReadData[ic - 1]);
                                         ic--;
                                     }
                                 }
-                                decimal weightValue = CheckList(Convert.ToDecimal(s1), Templist);
+                                decimal weightValue = CheckList(Convert.ToDecimal(weightText), Templist);
                                 if (weightValue != 0)
                                 {
                                     if (serialPort.IsOpen == true)
@@ -6182,31 +6176,31 @@ namespace VellaNo.Global
         {
             try
             {
-                string TempString = string.Empty;
+                string conditionString = string.Empty;
                 string fieldString = string.Empty;
                 if (!string.IsNullOrEmpty(criteria))
                 {
-                    TempString = criteria.Replace(" AND ", ",");
-                    TempString = TempString.Replace(" OR ", ",");
-                    TempString = TempString.Replace(")", "");
-                    TempString = TempString.Replace("(", "");
-                    string[] s1 = new string[] { "," };
-                    string[] TempArray = TempString.Split(s1, StringSplitOptions.None);
-                    if (TempArray.Length > 0)
+                    conditionString = criteria.Replace(" AND ", ",");
+                    conditionString = conditionString.Replace(" OR ", ",");
+                    conditionString = conditionString.Replace(")", "");
+                    conditionString = conditionString.Replace("(", "");
+                    string[] separators = new string[] { "," };
+                    string[] conditions = conditionString.Split(separators, StringSplitOptions.None);
+                    if (conditions.Length > 0)
                     {
-                        foreach (string s2 in TempArray)
+                        foreach (string condition in conditions)
                         {
-                            string[] s3 = s2.Trim().Split(new char[] { '=' });
-                            string Temp = s3[0].Trim().Substring(s3[0].IndexOf('.') + 1);
-                            if (!fieldString.Split(',').Contains(Temp))
+                            string[] sides = condition.Trim().Split(new char[] { '=' });
+                            string fieldName = sides[0].Trim().Substring(sides[0].IndexOf('.') + 1);
+                            if (!fieldString.Split(',').Contains(fieldName))
                             {
                                 if (string.IsNullOrEmpty(fieldString))
                                 {
-                                    fieldString = Temp;
+                                    fieldString = fieldName;
                                 }
                                 else
                                 {
-                                    fieldString = fieldString + "," + Temp;
+                                    fieldString = fieldString + "," + fieldName;
                                 }
                             }
                         }
