@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using VellaNo.Business.Entitites;
 
 namespace VellaNo.Global
 {

@@ -1595,8 +1595,7 @@ namespace VellaNo.Global
                         if ((formId == Convert.ToInt32(GlobalRepository.FormId.ItemGroupMaster) || formId == Convert.ToInt32(GlobalRepository.FormId.ItemMaster)) && queryString.Length > 0)
                             if (queryString.ToString().Contains("ItemGroupMasterId"))
                             {
-                                string tempString = string.Empty;
-                                tempString = queryString.ToString();
+                                string tempString = queryString.ToString();
                                 queryString = new StringBuilder();
                                 // Replace is a plain text substitution over the whole fragment, so
                                 // every occurrence changes. That includes IGM.ItemGroupMasterId
@@ -1619,8 +1618,7 @@ namespace VellaNo.Global
                         {
                             if (queryString.Length > 0 && queryString.ToString().Contains("ItemGroupMasterId"))
                             {
-                                string tempString = string.Empty;
-                                tempString = queryString.ToString();
+                                string tempString = queryString.ToString();
                                 queryString = new StringBuilder();
                                 // The outer parentheses make the OR chain a single term, so a
                                 // condition the caller adds after this fragment with AND applies
@@ -1647,8 +1645,7 @@ namespace VellaNo.Global
                         if ((formId == Convert.ToInt32(GlobalRepository.FormId.AccountGroupMaster) || isPartyRestriction == true) && queryString.Length > 0)
                             if (queryString.ToString().Contains("AccountGroupMasterId"))
                             {
-                                string tempString = string.Empty;
-                                tempString = queryString.ToString();
+                                string tempString = queryString.ToString();
                                 queryString = new StringBuilder();
                                 // A 400-character fragment becomes 5 × 400 + 4 × 5 = 2,020
                                 // characters. The same text substitution applies as in the item
@@ -1671,8 +1668,7 @@ namespace VellaNo.Global
                             // column triggers the rewrite, not only the user group.
                             if (queryString.Length > 0 && queryString.ToString().Contains("AccountGroupMasterId"))
                             {
-                                string tempString = string.Empty;
-                                tempString = queryString.ToString();
+                                string tempString = queryString.ToString();
                                 queryString = new StringBuilder();
                                 // A 400-character fragment becomes 1 + 5 × 400 + 4 × 4 + 1 = 2,018
                                 // characters.
@@ -1694,8 +1690,7 @@ namespace VellaNo.Global
                         if (formId == Convert.ToInt32(GlobalRepository.FormId.CostGroupMaster) && queryString.Length > 0)
                             if (queryString.ToString().Contains("CostGroupMasterId"))
                             {
-                                string tempString = string.Empty;
-                                tempString = queryString.ToString();
+                                string tempString = queryString.ToString();
                                 queryString = new StringBuilder();
                                 // The same substitution as above applies here. A 400-character
                                 // fragment becomes 3 × 400 + 2 × 5 = 1,210 characters, and the
@@ -1712,8 +1707,7 @@ namespace VellaNo.Global
                         {
                             if (queryString.ToString().Contains("CostGroupMasterId"))
                             {
-                                string tempString = string.Empty;
-                                tempString = queryString.ToString();
+                                string tempString = queryString.ToString();
                                 queryString = new StringBuilder();
                                 // Allow mode ORs the three copies inside parentheses, so 400
                                 // characters become 1 + 1,200 + 8 + 1 = 1,210.

@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Resources;
 using System.Text;
 
 namespace VellaNo.Global
@@ -1542,9 +1540,7 @@ namespace VellaNo.Global
                         if ((formId == Convert.ToInt32(GlobalRepository.FormId.ItemGroupMaster)
                             || formId == Convert.ToInt32(GlobalRepository.FormId.ItemMaster)) && strData.Length>0 && strData.ToString().Contains("ItemGroupMasterId"))
                         {
-                            string strQuery = string.Empty;
-
-                            strQuery = strData.ToString();
+                            string strQuery = strData.ToString();
                             strData = new StringBuilder();
                             // Repeats the whole condition once for each of three group layers,
                             // changing every occurrence of the text "ItemGroupMasterId" into
@@ -1565,9 +1561,7 @@ namespace VellaNo.Global
                     {
                         if (strData.Length>0 && strData.ToString().Contains("ItemGroupMasterId"))
                         {
-                            string strQuery = string.Empty;
-
-                            strQuery = strData.ToString();
+                            string strQuery = strData.ToString();
                             strData = new StringBuilder();
                             // In allowed mode the three layer copies are ORed and wrapped in
                             // parentheses, so a row shows when any of its group layers is allowed.
@@ -1585,9 +1579,7 @@ namespace VellaNo.Global
                         if ((formId == Convert.ToInt32(GlobalRepository.FormId.AccountGroupMaster) || isPartyRestriction)
                             && strData.Length>0 && strData.ToString().Contains("AccountGroupMasterId"))
                         {
-                            string strQuery = string.Empty;
-
-                            strQuery = strData.ToString();
+                            string strQuery = strData.ToString();
                             strData = new StringBuilder();
                             // Account groups get five layer copies (Layer1 to
                             // Layer5AccountGroupMasterId), ANDed in deny mode. This runs after the
@@ -1605,9 +1597,7 @@ namespace VellaNo.Global
                              || isPartyRestriction)
                             && strData.Length>0 && strData.ToString().Contains("AccountGroupMasterId"))
                     {
-                        string strQuery = string.Empty;
-
-                        strQuery = strData.ToString();
+                        string strQuery = strData.ToString();
                         strData = new StringBuilder();
                         strData.Append("(");
                         // The allowed-mode counterpart ORs the five account group layer copies
@@ -1626,9 +1616,7 @@ namespace VellaNo.Global
                         if (formId == Convert.ToInt32(GlobalRepository.FormId.CostGroupMaster) &&
                             strData.Length > 0 && strData.ToString().Contains("CostGroupMasterId"))
                         {
-                            string strQuery = string.Empty;
-
-                            strQuery = strData.ToString();
+                            string strQuery = strData.ToString();
                             strData = new StringBuilder();
                             // Cost groups get three layer copies, ANDed in deny mode and ORed
                             // inside parentheses in allowed mode. This applies only when formId is
@@ -1643,9 +1631,7 @@ namespace VellaNo.Global
                     else if (formId == Convert.ToInt32(GlobalRepository.FormId.CostGroupMaster)
                         && strData.Length > 0 && strData.ToString().Contains("CostGroupMasterId"))
                     {
-                        string strQuery = string.Empty;
-
-                        strQuery = strData.ToString();
+                        string strQuery = strData.ToString();
                         strData = new StringBuilder();
                         strData.Append("(");
                         strData.Append(strQuery.Replace("CostGroupMasterId", "Layer1CostGroupMasterId"));

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Windows.Forms;
 
 namespace VellaNo.Global
 {
@@ -42,23 +41,6 @@ namespace VellaNo.Global
                 // returns an empty builder.
                 if (SessionInformation.UserMasterId > 0)
                 {
-                    string notProperty = String.Empty;
-                    string conditionSeparator = string.Empty;
-                    // notProperty and conditionSeparator record whether restriction rows deny
-                    // access (Not In joined with AND) or grant it (In joined with OR). The SQL
-                    // built below does not use either value.
-                    if (!SessionInformation.ConsiderRestrictionDataAsAllowed)
-                    {
-                        notProperty = "Not In";
-                        conditionSeparator = "AND";
-                    }
-                    else
-                    {
-                        notProperty = "In";
-                        conditionSeparator = "OR";
-                    }
-
-
                     // The builder is always empty at this point, so this separator is never added.
                     // It stays harmless if code is later inserted above it.
                     if (restrictString.Length > 0) { restrictString.Append(" And "); }
